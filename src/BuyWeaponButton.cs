@@ -39,9 +39,7 @@ public class BuyWeaponButton : MonoBehaviour
 			if(PlayerPrefs.GetInt ("Earnings")>=1000)
 			{
 				// With 1200 earnings, buying gun 2 saves 200 and sets Gun2 to 1.
-				int	kalearn=PlayerPrefs.GetInt ("Earnings") - 1000;
-				
-				PlayerPrefs.SetInt("Earnings",kalearn);
+				PlayerPrefs.SetInt("Earnings",PlayerPrefs.GetInt ("Earnings") - 1000);
 				PlayerPrefs.SetInt("Gun2",1);
 			}
 			else
@@ -54,9 +52,7 @@ public class BuyWeaponButton : MonoBehaviour
 		{
 			if(PlayerPrefs.GetInt ("Earnings")>=2500)
 			{
-				int	kalearn=PlayerPrefs.GetInt ("Earnings") - 2500;
-				
-				PlayerPrefs.SetInt("Earnings",kalearn);
+				PlayerPrefs.SetInt("Earnings",PlayerPrefs.GetInt ("Earnings") - 2500);
 				PlayerPrefs.SetInt("Gun3",1);
 			}
 			else
@@ -69,9 +65,7 @@ public class BuyWeaponButton : MonoBehaviour
 		{
 			if(PlayerPrefs.GetInt ("Earnings")>=4000)
 			{
-				int	kalearn=PlayerPrefs.GetInt ("Earnings") - 4000;
-				
-				PlayerPrefs.SetInt("Earnings",kalearn);
+				PlayerPrefs.SetInt("Earnings",PlayerPrefs.GetInt ("Earnings") - 4000);
 				PlayerPrefs.SetInt("Gun4",1);
 			}
 			else
@@ -84,9 +78,7 @@ public class BuyWeaponButton : MonoBehaviour
 		{
 			if(PlayerPrefs.GetInt ("Earnings")>=5500)
 			{
-				int	kalearn=PlayerPrefs.GetInt ("Earnings") - 5500;
-				
-				PlayerPrefs.SetInt("Earnings",kalearn);
+				PlayerPrefs.SetInt("Earnings",PlayerPrefs.GetInt ("Earnings") - 5500);
 				PlayerPrefs.SetInt("Gun5",1);
 			}
 			else
