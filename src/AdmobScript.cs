@@ -5,16 +5,16 @@ public class AdmobScript : MonoBehaviour {
 	void OnEnable(){
 		GoogleMobileAdsDemoScript.instance.RequestNativeExpressAdView();
 		// Each enable requests a fresh native ad and shows it four seconds later.
-		Invoke ("adsnativ", 4f);
+		Invoke ("ShowNativeAd", 4f);
 	}
 	void Start () {
 
 		this.GetComponent<GoogleMobileAdsDemoScript>().RequestInterstitial();
 
 		GoogleMobileAdsDemoScript.instance.RequestNativeExpressAdView();
-		Invoke ("adsnativ", 2f);
+		Invoke ("ShowNativeAd", 2f);
 	}
-	void adsnativ(){
+	void ShowNativeAd(){
 
 		GoogleMobileAdsDemoScript.instance.ShowNativeExpressAdView();
 		
