@@ -20,7 +20,7 @@ public class AdsController : MonoBehaviour {
 				
 				Advertisement.Initialize ("YOUR_UNITY_ADS_GAME_ID",false);
 		
-		Invoke ("Use", 12f);
+		Invoke ("ShowUnityAd", 12f);
 	}
 	
 	void Update () {
@@ -35,7 +35,7 @@ public class AdsController : MonoBehaviour {
 		}
 	}
 
-	void Use(){
+	void ShowUnityAd(){
 		Advertisement.Show ();
 	}
 }
